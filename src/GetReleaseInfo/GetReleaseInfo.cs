@@ -4,6 +4,7 @@ namespace GetReleaseInfo {
     using System.Web.Services.Protocols;
     using System.Web.Services;
     using SAP.Connector;
+    using ReleasePR;
     
     
     /// <summary>
@@ -213,6 +214,298 @@ namespace GetReleaseInfo {
         }
         
         public void CopyTo(BAPIRLGNRQ[] array, int index) {
+            this.List.CopyTo(array, index);
+        }
+    }
+    
+    /// <summary>
+    /// The release codes of one requisition item, REL_CODE1 to REL_CODE8 with their texts. The
+    /// offsets tile the structure with no gaps: 10+5+8*2+8*20 = 191 bytes, matching Length; Length2
+    /// and every Offset2 are exactly double.
+    /// </summary>
+    [System.SerializableAttribute()]
+    [SAP.Connector.RfcStructureAttribute(AbapName="BAPIRLCORQ", Length=191, Length2=382)]
+    public class BAPIRLCORQ : SAPStructure {
+        
+        private string _Preq_No;
+        
+        private string _Preq_Item;
+        
+        private string _Rel_Code1;
+        
+        private string _Rel_Code2;
+        
+        private string _Rel_Code3;
+        
+        private string _Rel_Code4;
+        
+        private string _Rel_Code5;
+        
+        private string _Rel_Code6;
+        
+        private string _Rel_Code7;
+        
+        private string _Rel_Code8;
+        
+        private string _Rel_Cd_Tx1;
+        
+        private string _Rel_Cd_Tx2;
+        
+        private string _Rel_Cd_Tx3;
+        
+        private string _Rel_Cd_Tx4;
+        
+        private string _Rel_Cd_Tx5;
+        
+        private string _Rel_Cd_Tx6;
+        
+        private string _Rel_Cd_Tx7;
+        
+        private string _Rel_Cd_Tx8;
+        
+        [SAP.Connector.RfcFieldAttribute(AbapName="PREQ_NO", RfcType=SAP.Connector.RFCTYPE.RFCTYPE_CHAR, Length=10, Length2=20, Offset=0, Offset2=0)]
+        [System.Xml.Serialization.XmlElementAttribute("PREQ_NO", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Preq_No {
+            get {
+                return this._Preq_No;
+            }
+            set {
+                this._Preq_No = value;
+            }
+        }
+        
+        [SAP.Connector.RfcFieldAttribute(AbapName="PREQ_ITEM", RfcType=SAP.Connector.RFCTYPE.RFCTYPE_NUM, Length=5, Length2=10, Offset=10, Offset2=20)]
+        [System.Xml.Serialization.XmlElementAttribute("PREQ_ITEM", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Preq_Item {
+            get {
+                return this._Preq_Item;
+            }
+            set {
+                this._Preq_Item = value;
+            }
+        }
+        
+        [SAP.Connector.RfcFieldAttribute(AbapName="REL_CODE1", RfcType=SAP.Connector.RFCTYPE.RFCTYPE_CHAR, Length=2, Length2=4, Offset=15, Offset2=30)]
+        [System.Xml.Serialization.XmlElementAttribute("REL_CODE1", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Rel_Code1 {
+            get {
+                return this._Rel_Code1;
+            }
+            set {
+                this._Rel_Code1 = value;
+            }
+        }
+        
+        [SAP.Connector.RfcFieldAttribute(AbapName="REL_CODE2", RfcType=SAP.Connector.RFCTYPE.RFCTYPE_CHAR, Length=2, Length2=4, Offset=17, Offset2=34)]
+        [System.Xml.Serialization.XmlElementAttribute("REL_CODE2", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Rel_Code2 {
+            get {
+                return this._Rel_Code2;
+            }
+            set {
+                this._Rel_Code2 = value;
+            }
+        }
+        
+        [SAP.Connector.RfcFieldAttribute(AbapName="REL_CODE3", RfcType=SAP.Connector.RFCTYPE.RFCTYPE_CHAR, Length=2, Length2=4, Offset=19, Offset2=38)]
+        [System.Xml.Serialization.XmlElementAttribute("REL_CODE3", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Rel_Code3 {
+            get {
+                return this._Rel_Code3;
+            }
+            set {
+                this._Rel_Code3 = value;
+            }
+        }
+        
+        [SAP.Connector.RfcFieldAttribute(AbapName="REL_CODE4", RfcType=SAP.Connector.RFCTYPE.RFCTYPE_CHAR, Length=2, Length2=4, Offset=21, Offset2=42)]
+        [System.Xml.Serialization.XmlElementAttribute("REL_CODE4", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Rel_Code4 {
+            get {
+                return this._Rel_Code4;
+            }
+            set {
+                this._Rel_Code4 = value;
+            }
+        }
+        
+        [SAP.Connector.RfcFieldAttribute(AbapName="REL_CODE5", RfcType=SAP.Connector.RFCTYPE.RFCTYPE_CHAR, Length=2, Length2=4, Offset=23, Offset2=46)]
+        [System.Xml.Serialization.XmlElementAttribute("REL_CODE5", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Rel_Code5 {
+            get {
+                return this._Rel_Code5;
+            }
+            set {
+                this._Rel_Code5 = value;
+            }
+        }
+        
+        [SAP.Connector.RfcFieldAttribute(AbapName="REL_CODE6", RfcType=SAP.Connector.RFCTYPE.RFCTYPE_CHAR, Length=2, Length2=4, Offset=25, Offset2=50)]
+        [System.Xml.Serialization.XmlElementAttribute("REL_CODE6", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Rel_Code6 {
+            get {
+                return this._Rel_Code6;
+            }
+            set {
+                this._Rel_Code6 = value;
+            }
+        }
+        
+        [SAP.Connector.RfcFieldAttribute(AbapName="REL_CODE7", RfcType=SAP.Connector.RFCTYPE.RFCTYPE_CHAR, Length=2, Length2=4, Offset=27, Offset2=54)]
+        [System.Xml.Serialization.XmlElementAttribute("REL_CODE7", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Rel_Code7 {
+            get {
+                return this._Rel_Code7;
+            }
+            set {
+                this._Rel_Code7 = value;
+            }
+        }
+        
+        [SAP.Connector.RfcFieldAttribute(AbapName="REL_CODE8", RfcType=SAP.Connector.RFCTYPE.RFCTYPE_CHAR, Length=2, Length2=4, Offset=29, Offset2=58)]
+        [System.Xml.Serialization.XmlElementAttribute("REL_CODE8", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Rel_Code8 {
+            get {
+                return this._Rel_Code8;
+            }
+            set {
+                this._Rel_Code8 = value;
+            }
+        }
+        
+        [SAP.Connector.RfcFieldAttribute(AbapName="REL_CD_TX1", RfcType=SAP.Connector.RFCTYPE.RFCTYPE_CHAR, Length=20, Length2=40, Offset=31, Offset2=62)]
+        [System.Xml.Serialization.XmlElementAttribute("REL_CD_TX1", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Rel_Cd_Tx1 {
+            get {
+                return this._Rel_Cd_Tx1;
+            }
+            set {
+                this._Rel_Cd_Tx1 = value;
+            }
+        }
+        
+        [SAP.Connector.RfcFieldAttribute(AbapName="REL_CD_TX2", RfcType=SAP.Connector.RFCTYPE.RFCTYPE_CHAR, Length=20, Length2=40, Offset=51, Offset2=102)]
+        [System.Xml.Serialization.XmlElementAttribute("REL_CD_TX2", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Rel_Cd_Tx2 {
+            get {
+                return this._Rel_Cd_Tx2;
+            }
+            set {
+                this._Rel_Cd_Tx2 = value;
+            }
+        }
+        
+        [SAP.Connector.RfcFieldAttribute(AbapName="REL_CD_TX3", RfcType=SAP.Connector.RFCTYPE.RFCTYPE_CHAR, Length=20, Length2=40, Offset=71, Offset2=142)]
+        [System.Xml.Serialization.XmlElementAttribute("REL_CD_TX3", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Rel_Cd_Tx3 {
+            get {
+                return this._Rel_Cd_Tx3;
+            }
+            set {
+                this._Rel_Cd_Tx3 = value;
+            }
+        }
+        
+        [SAP.Connector.RfcFieldAttribute(AbapName="REL_CD_TX4", RfcType=SAP.Connector.RFCTYPE.RFCTYPE_CHAR, Length=20, Length2=40, Offset=91, Offset2=182)]
+        [System.Xml.Serialization.XmlElementAttribute("REL_CD_TX4", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Rel_Cd_Tx4 {
+            get {
+                return this._Rel_Cd_Tx4;
+            }
+            set {
+                this._Rel_Cd_Tx4 = value;
+            }
+        }
+        
+        [SAP.Connector.RfcFieldAttribute(AbapName="REL_CD_TX5", RfcType=SAP.Connector.RFCTYPE.RFCTYPE_CHAR, Length=20, Length2=40, Offset=111, Offset2=222)]
+        [System.Xml.Serialization.XmlElementAttribute("REL_CD_TX5", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Rel_Cd_Tx5 {
+            get {
+                return this._Rel_Cd_Tx5;
+            }
+            set {
+                this._Rel_Cd_Tx5 = value;
+            }
+        }
+        
+        [SAP.Connector.RfcFieldAttribute(AbapName="REL_CD_TX6", RfcType=SAP.Connector.RFCTYPE.RFCTYPE_CHAR, Length=20, Length2=40, Offset=131, Offset2=262)]
+        [System.Xml.Serialization.XmlElementAttribute("REL_CD_TX6", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Rel_Cd_Tx6 {
+            get {
+                return this._Rel_Cd_Tx6;
+            }
+            set {
+                this._Rel_Cd_Tx6 = value;
+            }
+        }
+        
+        [SAP.Connector.RfcFieldAttribute(AbapName="REL_CD_TX7", RfcType=SAP.Connector.RFCTYPE.RFCTYPE_CHAR, Length=20, Length2=40, Offset=151, Offset2=302)]
+        [System.Xml.Serialization.XmlElementAttribute("REL_CD_TX7", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Rel_Cd_Tx7 {
+            get {
+                return this._Rel_Cd_Tx7;
+            }
+            set {
+                this._Rel_Cd_Tx7 = value;
+            }
+        }
+        
+        [SAP.Connector.RfcFieldAttribute(AbapName="REL_CD_TX8", RfcType=SAP.Connector.RFCTYPE.RFCTYPE_CHAR, Length=20, Length2=40, Offset=171, Offset2=342)]
+        [System.Xml.Serialization.XmlElementAttribute("REL_CD_TX8", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Rel_Cd_Tx8 {
+            get {
+                return this._Rel_Cd_Tx8;
+            }
+            set {
+                this._Rel_Cd_Tx8 = value;
+            }
+        }
+    }
+    
+    /// <summary>
+    /// Typed wrapper over the untyped row list, filled by the connector with BAPIRLCORQ rows.
+    /// </summary>
+    [System.SerializableAttribute()]
+    public class BAPIRLCORQTable : SAPTable {
+        
+        public override System.Type GetElementType() {
+            return typeof(BAPIRLCORQ);
+        }
+        
+        public override object CreateNewRow() {
+            return new BAPIRLCORQ();
+        }
+        
+        public BAPIRLCORQ this[int index] {
+            get {
+                return ((BAPIRLCORQ)(this.List[index]));
+            }
+            set {
+                List[index] = value;
+            }
+        }
+        
+        public int Add(BAPIRLCORQ value) {
+            return this.List.Add(value);
+        }
+        
+        public void Insert(int index, BAPIRLCORQ value) {
+            this.List.Insert(index, value);
+        }
+        
+        public int IndexOf(BAPIRLCORQ value) {
+            return this.List.IndexOf(value);
+        }
+        
+        public bool Contains(BAPIRLCORQ value) {
+            return this.List.Contains(value);
+        }
+        
+        public void Remove(BAPIRLCORQ value) {
+            this.List.Remove(value);
+        }
+        
+        public void CopyTo(BAPIRLCORQ[] array, int index) {
             this.List.CopyTo(array, index);
         }
     }
