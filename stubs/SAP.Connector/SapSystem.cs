@@ -9,6 +9,8 @@ namespace SAP.Connector {
         
         private static readonly Dictionary<string, SapSystem> systems = new Dictionary<string, SapSystem>();
         
+        private static readonly Refusal NotFound = new Refusal("W5101", "REQUISITION_NOT_FOUND", "Purchase requisition {0} {1} does not exist");
+        
         private readonly List<Item> items = new List<Item>();
         
         /// <summary>
@@ -81,7 +83,7 @@ namespace SAP.Connector {
                 final.Add(item.CodeRow(item.Codes));
             }
             if (found.Count == 0) {
-                messages.Add(Message(new Refusal("W5101", "REQUISITION_NOT_FOUND", "Purchase requisition {0} {1} does not exist"), number, itemNo));
+                messages.Add(Message(NotFound, number, itemNo));
             }
             return new Dictionary<string, object> {
                 { "GENERAL_RELEASE_INFO", general },
@@ -102,7 +104,7 @@ namespace SAP.Connector {
             Refusal refusal = null;
             string refused = itemNo;
             if (found.Count == 0) {
-                refusal = new Refusal("W5101", "REQUISITION_NOT_FOUND", "Purchase requisition {0} {1} does not exist");
+                refusal = NotFound;
             }
             foreach (Item item in found) {
                 refusal = item.Check(relCode);
