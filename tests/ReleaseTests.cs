@@ -46,18 +46,19 @@ namespace SapProxies.Tests {
         /// </summary>
         [Theory]
         [InlineData("30", "10", "W5101", ReleaseLine.ReleaseLine.Requisition_Not_Found)]
+        [InlineData(null, "20", "W5101", ReleaseLine.ReleaseLine.Requisition_Not_Found)]
         [InlineData("10", "99", "W5105", ReleaseLine.ReleaseLine.Responsibility_Fail)]
         [InlineData("10", "10", "W5104", ReleaseLine.ReleaseLine.Release_Already_Posted)]
         [InlineData("10", "30", "W5103", ReleaseLine.ReleaseLine.Prerequisite_Fail)]
         public void RefusedItemReleaseRaisesItsExceptionOrGivesOneReturnRow(string item, string code, string message, string exception) {
-            string destination = "refused " + exception;
+            string destination = "refused " + item + " " + exception;
             SapSystem.For(destination).AddRequisition(Number, "10", "02", "S1", "10", "20", "30");
             ReleaseItem(destination, "10", "10", null, out _);
             Assert.Equal(exception, Assert.Throws<RfcAbapException>(() => ReleaseItem(destination, item, code, null, out _)).Message);
             ReleaseLine.BAPIRETURNTable messages;
             Assert.Equal(new string[] { null, null }, ReleaseItem(destination, item, code, "", out messages));
             Assert.Single(messages);
-            Assert.Equal(new[] { "E", message, Number, "000" + item }, new[] { messages[0].Type, messages[0].Code, messages[0].Message_V1, messages[0].Message_V2 });
+            Assert.Equal(new[] { "E", message, Number, (item ?? "0").PadLeft(5, '0') }, new[] { messages[0].Type, messages[0].Code, messages[0].Message_V1, messages[0].Message_V2 });
             Assert.Equal("10", PostedCodes(destination)[0].Rel_Code1);
             Assert.Null(PostedCodes(destination)[0].Rel_Code2);
         }

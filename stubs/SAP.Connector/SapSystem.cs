@@ -47,7 +47,8 @@ namespace SAP.Connector {
                     case "BAPI_REQUISITION_GETRELINFO":
                         return this.GetRelInfo((string)Import(imports, "NUMBER"), (string)Import(imports, "ITEM"), (string)Import(imports, "REL_CODE"));
                     case "BAPI_REQUISITION_RELEASE":
-                        return this.Release((string)Import(imports, "NUMBER"), (string)Import(imports, "ITEM"), (string)Import(imports, "REL_CODE"), (string)Import(imports, "USE_EXCEPTIONS") ?? "X");
+                        // ITEM is required: when it is not sent it keeps its initial value, never every item.
+                        return this.Release((string)Import(imports, "NUMBER"), (string)Import(imports, "ITEM") ?? "00000", (string)Import(imports, "REL_CODE"), (string)Import(imports, "USE_EXCEPTIONS") ?? "X");
                     case "BAPI_REQUISITION_RELEASE_GEN":
                         return this.Release((string)Import(imports, "NUMBER"), null, (string)Import(imports, "REL_CODE"), "");
                     default:
