@@ -79,7 +79,7 @@ namespace GetReleaseInfo {
         
         /// <summary>
         /// Ends at 17+20 = 37, which is where REL_STRAT starts. In the doubled layout the offset is
-        /// 34, not 30+4, because REL_GROUP is 2 characters (4 bytes) wide.
+        /// 34 = 30+4, because REL_GROUP is 2 characters (4 bytes) wide.
         /// </summary>
         [SAP.Connector.RfcFieldAttribute(AbapName="REL_GRP_TX", RfcType=SAP.Connector.RFCTYPE.RFCTYPE_CHAR, Length=20, Length2=40, Offset=17, Offset2=34)]
         [System.Xml.Serialization.XmlElementAttribute("REL_GRP_TX", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
