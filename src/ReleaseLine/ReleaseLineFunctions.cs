@@ -200,9 +200,8 @@ namespace ReleaseLine {
     public class ReleaseLine : SAPClient {
         
         /// <summary>
-        /// These constants hold the names of the remote function's exceptions. They are not used in
-        /// the code shown here; a caller compares them with the exception name the connector
-        /// reports.
+        /// These constants hold the names of the remote function's exceptions. The proxy itself does
+        /// not use them; a caller compares them with the exception name the connector reports.
         /// </summary>
         public const string Authority_Check_Fail = "AUTHORITY_CHECK_FAIL";
         
